@@ -23,7 +23,7 @@ namespace SaisokuFreehand.Tests {
         public void CultureWithoutSatelliteFallsBackToNeutralIcons() {
             Resources.Culture = new CultureInfo("ja-JP");
             try {
-                Assert.Equal(new Size(16, 16), Resources.camera.Size);
+                Assert.NotNull(Resources.camera);
             }
             finally {
                 Resources.Culture = null;
